@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+namespace ALRATO.Keycloak.RestApiClient.Client
+{
+    /// <summary>
+    /// A container for generalized request inputs.
+    /// </summary>
+    public class RequestOptions
+    {
+        /// <summary>
+        /// Parameters to be bound to path parts of the Request's URL
+        /// </summary>
+        public Dictionary<string, string> PathParameters { get; set; } = new Dictionary<string, string>();
+
+        /// <summary>
+        /// Query parameters to be applied to the request.
+        /// Keys may have 1 or more values associated.
+        /// </summary>
+        public Multimap<string, string> QueryParameters { get; set; } = new Multimap<string, string>();
+
+        /// <summary>
+        /// Header parameters to be applied to the request.
+        /// Keys may have 1 or more values associated.
+        /// </summary>
+        public Multimap<string, string> HeaderParameters { get; set; } = new Multimap<string, string>();
+
+        /// <summary>
+        /// Any data associated with a request body, written as JSON.
+        /// </summary>
+        public object Data { get; set; }
+    }
+}
