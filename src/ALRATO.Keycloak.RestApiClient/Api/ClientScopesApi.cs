@@ -228,8 +228,15 @@ namespace ALRATO.Keycloak.RestApiClient.Api
             localVarRequestOptions.PathParameters.Add("realm", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(realm)); // path parameter
             localVarRequestOptions.PathParameters.Add("client-scope-id", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(clientScopeId)); // path parameter
 
+            // authentication (bearer) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
             // make the HTTP request
-            var localVarResponse = this.Client.Delete<Object>("/admin/realms/{realm}/client-scopes/{client-scope-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Delete<Object>("/{realm}/client-scopes/{client-scope-id}", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("DeleteClientScopesByClientScopeId", localVarResponse);
@@ -289,8 +296,15 @@ namespace ALRATO.Keycloak.RestApiClient.Api
             localVarRequestOptions.PathParameters.Add("realm", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(realm)); // path parameter
             localVarRequestOptions.PathParameters.Add("client-scope-id", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(clientScopeId)); // path parameter
 
+            // authentication (bearer) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.DeleteAsync<Object>("/admin/realms/{realm}/client-scopes/{client-scope-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.DeleteAsync<Object>("/{realm}/client-scopes/{client-scope-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("DeleteClientScopesByClientScopeId", localVarResponse);
@@ -350,8 +364,15 @@ namespace ALRATO.Keycloak.RestApiClient.Api
             localVarRequestOptions.PathParameters.Add("realm", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(realm)); // path parameter
             localVarRequestOptions.PathParameters.Add("client-scope-id", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(clientScopeId)); // path parameter
 
+            // authentication (bearer) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
             // make the HTTP request
-            var localVarResponse = this.Client.Get<ALRATO.Keycloak.RestApiClient.Model.ClientScopeRepresentation>("/admin/realms/{realm}/client-scopes/{client-scope-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<ALRATO.Keycloak.RestApiClient.Model.ClientScopeRepresentation>("/{realm}/client-scopes/{client-scope-id}", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("GetClientScopesByClientScopeId", localVarResponse);
@@ -414,8 +435,15 @@ namespace ALRATO.Keycloak.RestApiClient.Api
             localVarRequestOptions.PathParameters.Add("realm", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(realm)); // path parameter
             localVarRequestOptions.PathParameters.Add("client-scope-id", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(clientScopeId)); // path parameter
 
+            // authentication (bearer) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<ALRATO.Keycloak.RestApiClient.Model.ClientScopeRepresentation>("/admin/realms/{realm}/client-scopes/{client-scope-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<ALRATO.Keycloak.RestApiClient.Model.ClientScopeRepresentation>("/{realm}/client-scopes/{client-scope-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("GetClientScopesByClientScopeId", localVarResponse);
@@ -477,8 +505,15 @@ namespace ALRATO.Keycloak.RestApiClient.Api
             localVarRequestOptions.PathParameters.Add("client-scope-id", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(clientScopeId)); // path parameter
             localVarRequestOptions.Data = clientScopeRepresentation;
 
+            // authentication (bearer) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
             // make the HTTP request
-            var localVarResponse = this.Client.Put<Object>("/admin/realms/{realm}/client-scopes/{client-scope-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<Object>("/{realm}/client-scopes/{client-scope-id}", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("PutClientScopesByClientScopeId", localVarResponse);
@@ -542,8 +577,15 @@ namespace ALRATO.Keycloak.RestApiClient.Api
             localVarRequestOptions.PathParameters.Add("client-scope-id", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(clientScopeId)); // path parameter
             localVarRequestOptions.Data = clientScopeRepresentation;
 
+            // authentication (bearer) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PutAsync<Object>("/admin/realms/{realm}/client-scopes/{client-scope-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PutAsync<Object>("/{realm}/client-scopes/{client-scope-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("PutClientScopesByClientScopeId", localVarResponse);
@@ -597,8 +639,15 @@ namespace ALRATO.Keycloak.RestApiClient.Api
 
             localVarRequestOptions.PathParameters.Add("realm", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(realm)); // path parameter
 
+            // authentication (bearer) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
             // make the HTTP request
-            var localVarResponse = this.Client.Get<List<ALRATO.Keycloak.RestApiClient.Model.ClientScopeRepresentation>>("/admin/realms/{realm}/client-scopes", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<List<ALRATO.Keycloak.RestApiClient.Model.ClientScopeRepresentation>>("/{realm}/client-scopes", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("GetClientScopes", localVarResponse);
@@ -655,8 +704,15 @@ namespace ALRATO.Keycloak.RestApiClient.Api
 
             localVarRequestOptions.PathParameters.Add("realm", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(realm)); // path parameter
 
+            // authentication (bearer) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<List<ALRATO.Keycloak.RestApiClient.Model.ClientScopeRepresentation>>("/admin/realms/{realm}/client-scopes", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<List<ALRATO.Keycloak.RestApiClient.Model.ClientScopeRepresentation>>("/{realm}/client-scopes", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("GetClientScopes", localVarResponse);
@@ -712,8 +768,15 @@ namespace ALRATO.Keycloak.RestApiClient.Api
             localVarRequestOptions.PathParameters.Add("realm", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(realm)); // path parameter
             localVarRequestOptions.Data = clientScopeRepresentation;
 
+            // authentication (bearer) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
             // make the HTTP request
-            var localVarResponse = this.Client.Post<Object>("/admin/realms/{realm}/client-scopes", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Object>("/{realm}/client-scopes", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("PostClientScopes", localVarResponse);
@@ -771,8 +834,15 @@ namespace ALRATO.Keycloak.RestApiClient.Api
             localVarRequestOptions.PathParameters.Add("realm", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(realm)); // path parameter
             localVarRequestOptions.Data = clientScopeRepresentation;
 
+            // authentication (bearer) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PostAsync<Object>("/admin/realms/{realm}/client-scopes", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PostAsync<Object>("/{realm}/client-scopes", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("PostClientScopes", localVarResponse);
@@ -830,8 +900,15 @@ namespace ALRATO.Keycloak.RestApiClient.Api
             localVarRequestOptions.PathParameters.Add("realm", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(realm)); // path parameter
             localVarRequestOptions.PathParameters.Add("client-scope-id", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(clientScopeId)); // path parameter
 
+            // authentication (bearer) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
             // make the HTTP request
-            var localVarResponse = this.Client.Delete<Object>("/admin/realms/{realm}/client-templates/{client-scope-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Delete<Object>("/{realm}/client-templates/{client-scope-id}", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("DeleteClientTemplatesByClientScopeId", localVarResponse);
@@ -891,8 +968,15 @@ namespace ALRATO.Keycloak.RestApiClient.Api
             localVarRequestOptions.PathParameters.Add("realm", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(realm)); // path parameter
             localVarRequestOptions.PathParameters.Add("client-scope-id", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(clientScopeId)); // path parameter
 
+            // authentication (bearer) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.DeleteAsync<Object>("/admin/realms/{realm}/client-templates/{client-scope-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.DeleteAsync<Object>("/{realm}/client-templates/{client-scope-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("DeleteClientTemplatesByClientScopeId", localVarResponse);
@@ -952,8 +1036,15 @@ namespace ALRATO.Keycloak.RestApiClient.Api
             localVarRequestOptions.PathParameters.Add("realm", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(realm)); // path parameter
             localVarRequestOptions.PathParameters.Add("client-scope-id", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(clientScopeId)); // path parameter
 
+            // authentication (bearer) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
             // make the HTTP request
-            var localVarResponse = this.Client.Get<ALRATO.Keycloak.RestApiClient.Model.ClientScopeRepresentation>("/admin/realms/{realm}/client-templates/{client-scope-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<ALRATO.Keycloak.RestApiClient.Model.ClientScopeRepresentation>("/{realm}/client-templates/{client-scope-id}", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("GetClientTemplatesByClientScopeId", localVarResponse);
@@ -1016,8 +1107,15 @@ namespace ALRATO.Keycloak.RestApiClient.Api
             localVarRequestOptions.PathParameters.Add("realm", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(realm)); // path parameter
             localVarRequestOptions.PathParameters.Add("client-scope-id", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(clientScopeId)); // path parameter
 
+            // authentication (bearer) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<ALRATO.Keycloak.RestApiClient.Model.ClientScopeRepresentation>("/admin/realms/{realm}/client-templates/{client-scope-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<ALRATO.Keycloak.RestApiClient.Model.ClientScopeRepresentation>("/{realm}/client-templates/{client-scope-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("GetClientTemplatesByClientScopeId", localVarResponse);
@@ -1079,8 +1177,15 @@ namespace ALRATO.Keycloak.RestApiClient.Api
             localVarRequestOptions.PathParameters.Add("client-scope-id", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(clientScopeId)); // path parameter
             localVarRequestOptions.Data = clientScopeRepresentation;
 
+            // authentication (bearer) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
             // make the HTTP request
-            var localVarResponse = this.Client.Put<Object>("/admin/realms/{realm}/client-templates/{client-scope-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<Object>("/{realm}/client-templates/{client-scope-id}", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("PutClientTemplatesByClientScopeId", localVarResponse);
@@ -1144,8 +1249,15 @@ namespace ALRATO.Keycloak.RestApiClient.Api
             localVarRequestOptions.PathParameters.Add("client-scope-id", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(clientScopeId)); // path parameter
             localVarRequestOptions.Data = clientScopeRepresentation;
 
+            // authentication (bearer) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PutAsync<Object>("/admin/realms/{realm}/client-templates/{client-scope-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PutAsync<Object>("/{realm}/client-templates/{client-scope-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("PutClientTemplatesByClientScopeId", localVarResponse);
@@ -1199,8 +1311,15 @@ namespace ALRATO.Keycloak.RestApiClient.Api
 
             localVarRequestOptions.PathParameters.Add("realm", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(realm)); // path parameter
 
+            // authentication (bearer) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
             // make the HTTP request
-            var localVarResponse = this.Client.Get<List<ALRATO.Keycloak.RestApiClient.Model.ClientScopeRepresentation>>("/admin/realms/{realm}/client-templates", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<List<ALRATO.Keycloak.RestApiClient.Model.ClientScopeRepresentation>>("/{realm}/client-templates", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("GetClientTemplates", localVarResponse);
@@ -1257,8 +1376,15 @@ namespace ALRATO.Keycloak.RestApiClient.Api
 
             localVarRequestOptions.PathParameters.Add("realm", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(realm)); // path parameter
 
+            // authentication (bearer) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<List<ALRATO.Keycloak.RestApiClient.Model.ClientScopeRepresentation>>("/admin/realms/{realm}/client-templates", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<List<ALRATO.Keycloak.RestApiClient.Model.ClientScopeRepresentation>>("/{realm}/client-templates", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("GetClientTemplates", localVarResponse);
@@ -1314,8 +1440,15 @@ namespace ALRATO.Keycloak.RestApiClient.Api
             localVarRequestOptions.PathParameters.Add("realm", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(realm)); // path parameter
             localVarRequestOptions.Data = clientScopeRepresentation;
 
+            // authentication (bearer) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
             // make the HTTP request
-            var localVarResponse = this.Client.Post<Object>("/admin/realms/{realm}/client-templates", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Object>("/{realm}/client-templates", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("PostClientTemplates", localVarResponse);
@@ -1373,8 +1506,15 @@ namespace ALRATO.Keycloak.RestApiClient.Api
             localVarRequestOptions.PathParameters.Add("realm", ALRATO.Keycloak.RestApiClient.Client.ClientUtils.ParameterToString(realm)); // path parameter
             localVarRequestOptions.Data = clientScopeRepresentation;
 
+            // authentication (bearer) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PostAsync<Object>("/admin/realms/{realm}/client-templates", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PostAsync<Object>("/{realm}/client-templates", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("PostClientTemplates", localVarResponse);
