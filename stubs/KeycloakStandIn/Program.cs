@@ -223,6 +223,17 @@ public sealed class Realm
             }
         }
 
+        foreach (var role in Roles.Values.Where(role => role.Rep["composites"] != null))
+        {
+            var composites = role.Rep["composites"]!;
+            role.Rep.Remove("composites");
+            foreach (var name in composites["realm"]?.AsArray() ?? []) role.Composites.Add(roleIds[(Id, (string)name!)]);
+            foreach (var (client, names) in composites["client"]?.AsObject() ?? [])
+            {
+                foreach (var name in names!.AsArray()) role.Composites.Add(roleIds[(clientIds[client], (string)name!)]);
+            }
+        }
+
         foreach (var mapping in export["scopeMappings"]!.AsArray()) Map(mapping!, Id);
         foreach (var (roleClient, mappings) in export["clientScopeMappings"]!.AsObject())
         {
