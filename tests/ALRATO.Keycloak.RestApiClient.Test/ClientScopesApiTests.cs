@@ -44,7 +44,8 @@ namespace ALRATO.Keycloak.RestApiClient.Test
             Assert.Equal("saml", api.GetClientScopesByClientScopeId(Realm, id).Protocol);
 
             api.PutClientTemplatesByClientScopeId(Realm, id, new ClientScopeRepresentation(protocol: "openid-connect"));
-            Assert.Equal(("legacy", "openid-connect"), (api.GetClientTemplatesByClientScopeId(Realm, id).Name, api.GetClientTemplatesByClientScopeId(Realm, id).Protocol));
+            var updated = api.GetClientTemplatesByClientScopeId(Realm, id);
+            Assert.Equal(("legacy", "openid-connect"), (updated.Name, updated.Protocol));
 
             api.DeleteClientTemplatesByClientScopeId(Realm, id);
             Assert.DoesNotContain(api.GetClientScopes(Realm), scope => scope.Id == id);
