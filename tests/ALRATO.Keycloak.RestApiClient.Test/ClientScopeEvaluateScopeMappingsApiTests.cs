@@ -1,5 +1,6 @@
 using System.Linq;
 using ALRATO.Keycloak.RestApiClient.Api;
+using ALRATO.Keycloak.RestApiClient.Client;
 using Xunit;
 
 namespace ALRATO.Keycloak.RestApiClient.Test
@@ -21,6 +22,15 @@ namespace ALRATO.Keycloak.RestApiClient.Test
                 api.GetClientsEvaluateScopesScopeMappingsGrantedByIdAndRoleContainerId(Realm, webApp, Realm, "shop").Select(role => role.Name));
             var clientRoles = api.GetClientsEvaluateScopesScopeMappingsNotGrantedByIdAndRoleContainerId(Realm, webApp, shopApi, "shop");
             Assert.Equal(new[] { ("manage", shopApi) }, clientRoles.Select(role => (role.Name, role.ContainerId)));
+        }
+
+        [Fact]
+        public void AQueryParameterListIsSentAsItsElementsInItsCollectionFormat()
+        {
+            var scopes = new[] { "shop", "email" };
+            Assert.Equal(new[] { "shop", "email" }, ClientUtils.ParameterToMultiMap("multi", "scope", scopes)["scope"]);
+            Assert.Equal(new[] { "shop email" }, ClientUtils.ParameterToMultiMap("ssv", "scope", scopes)["scope"]);
+            Assert.Equal(new[] { "shop,email" }, ClientUtils.ParameterToMultiMap("", "scope", scopes)["scope"]);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Globalization;
 using System.Linq;
 
@@ -10,7 +11,9 @@ namespace ALRATO.Keycloak.RestApiClient.Client
     public static class ClientUtils
     {
         /// <summary>
-        /// Convert params to key/value pairs for use in query parameters.
+        /// Convert params to key/value pairs for use in query parameters. A collection is a pair per
+        /// element where its format is "multi", else one pair of its elements joined by the format's
+        /// separator ("ssv" a space, "tsv" a tab, "pipes" "|", any other a comma).
         /// </summary>
         /// <param name="collectionFormat">Collection format.</param>
         /// <param name="name">Key name.</param>
@@ -19,7 +22,19 @@ namespace ALRATO.Keycloak.RestApiClient.Client
         public static Multimap<string, string> ParameterToMultiMap(string collectionFormat, string name, object value)
         {
             var parameters = new Multimap<string, string>();
-            parameters.Add(name, ParameterToString(value));
+            if (value is ICollection collection && collectionFormat == "multi")
+            {
+                foreach (var item in collection) parameters.Add(name, ParameterToString(item));
+            }
+            else if (value is ICollection joined)
+            {
+                string separator = collectionFormat switch { "ssv" => " ", "tsv" => "\t", "pipes" => "|", _ => "," };
+                parameters.Add(name, string.Join(separator, joined.Cast<object>().Select(ParameterToString)));
+            }
+            else
+            {
+                parameters.Add(name, ParameterToString(value));
+            }
             return parameters;
         }
 
