@@ -1,5 +1,5 @@
 namespace ALRATO.Keycloak.RestApiClient.Model {
-	using NSB = Newtonsoft.Json;
+	using Newtonsoft.Json;
 	using System;
 	using System.Collections.Generic;
 	using System.ComponentModel.DataAnnotations;
@@ -187,7 +187,7 @@ namespace ALRATO.Keycloak.RestApiClient.Model {
 		/// </summary>
 		/// <returns>JSON string presentation of the object</returns>
 		public virtual string ToJson() {
-			return NSB.JsonConvert.SerializeObject(this, NSB.Formatting.Indented);
+			return JsonConvert.SerializeObject(this, Formatting.Indented);
 		}
 
 		/// <summary>
